@@ -1,0 +1,9 @@
+namespace Hydro.Core.Model
+{
+    /// <summary>
+    /// Calculation junction node.
+    /// </summary>
+    public class JunctionModel : NodeCalcModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Hydro.Core.Model
+{
+    /// <summary>
+    /// Calculation meter.
+    /// </summary>
+    public class MeterModel
+    {
+    }
+}

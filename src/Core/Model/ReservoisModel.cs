@@ -1,0 +1,9 @@
+namespace Hydro.Core.Model
+{
+    /// <summary>
+    /// Calculation reservoir node.
+    /// </summary>
+    public class ReservoisModel : NodeCalcModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Hydro.Core.Model
+{
+    /// <summary>
+    /// Calculation tank node.
+    /// </summary>
+    public class TankModel : NodeCalcModel
+    {
+    }
+}
